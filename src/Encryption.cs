@@ -1,0 +1,59 @@
+using System.Security.Cryptography;
+using System.Text;
+ 
+namespace Encry
+{
+    public class Encryption
+    {
+        /// <summary>
+        /// Encrypts a string into a base-64 encoded string using AES encryption 
+        /// </summary>
+        /// <param name="content">The content to encrypt</param>
+        /// <param name="key">The key for the encryption</param>
+        /// <returns>Base-64 encrypted string</returns>
+        public static string EncryResult(string content, string key)
+        {
+            byte[] toEncryptArray = Encoding.UTF8.GetBytes(key);
+
+
+            var rDel = new RijndaelManaged();
+            rDel.Key = toEncryptArray;
+            rDel.Mode = CipherMode.ECB;
+            rDel.Padding = PaddingMode.PKCS7;
+
+
+            var cTransform = rDel.CreateEncryptor();
+            var toEncryptArr = Encoding.UTF8.GetBytes(content);
+            var resultArray = cTransform.TransformFinalBlock(toEncryptArr, 0, toEncryptArr.Length);
+
+            //Convert the encoded character-string to readable string format
+            return System.Convert.ToBase64String(resultArray, 0, resultArray.Length);
+        }
+
+
+        /// <summary>
+        /// Decrypts a base-64 encoded string with AES encryption
+        /// </summary>
+        /// <param name="content">The string to decrypt</param>
+        /// <param name="key">The key used for the decryption</param>
+        public static string Decode(string content, string key)
+        {
+            byte[] toEncryptArray = Encoding.UTF8.GetBytes(key);
+
+
+            var rDel = new RijndaelManaged();
+            rDel.Key = toEncryptArray;
+            rDel.Mode = CipherMode.ECB;
+            rDel.Padding = PaddingMode.PKCS7;
+
+
+            var cTransform = rDel.CreateDecryptor();
+            var toEncryptArr = System.Convert.FromBase64String(content);
+            var resultArray = cTransform.TransformFinalBlock(toEncryptArr, 0, toEncryptArr.Length);
+
+
+            return Encoding.UTF8.GetString(resultArray);
+        }
+    }
+     
+}
