@@ -16,13 +16,13 @@ namespace Encry
             byte[] toEncryptArray = Encoding.UTF8.GetBytes(key);
 
 
-            var rDel = new RijndaelManaged();
+            using var rDel = new RijndaelManaged();
             rDel.Key = toEncryptArray;
             rDel.Mode = CipherMode.ECB;
             rDel.Padding = PaddingMode.PKCS7;
 
 
-            var cTransform = rDel.CreateEncryptor();
+            using var cTransform = rDel.CreateEncryptor();
             var toEncryptArr = Encoding.UTF8.GetBytes(content);
             var resultArray = cTransform.TransformFinalBlock(toEncryptArr, 0, toEncryptArr.Length);
 
@@ -41,13 +41,13 @@ namespace Encry
             byte[] toEncryptArray = Encoding.UTF8.GetBytes(key);
 
 
-            var rDel = new RijndaelManaged();
+            using var rDel = new RijndaelManaged();
             rDel.Key = toEncryptArray;
             rDel.Mode = CipherMode.ECB;
             rDel.Padding = PaddingMode.PKCS7;
 
 
-            var cTransform = rDel.CreateDecryptor();
+            using var cTransform = rDel.CreateDecryptor();
             var toEncryptArr = System.Convert.FromBase64String(content);
             var resultArray = cTransform.TransformFinalBlock(toEncryptArr, 0, toEncryptArr.Length);
 
