@@ -13,11 +13,11 @@ namespace Encry
         /// <returns>Base-64 encrypted string</returns>
         public static string EncryResult(string content, string key)
         {
-            byte[] toEncryptArray = Encoding.UTF8.GetBytes(key);
+            byte[] keyArray = Encoding.UTF8.GetBytes(key);
 
 
             using var rDel = new RijndaelManaged();
-            rDel.Key = toEncryptArray;
+            rDel.Key = keyArray;
             rDel.Mode = CipherMode.ECB;
             rDel.Padding = PaddingMode.PKCS7;
 
@@ -38,11 +38,11 @@ namespace Encry
         /// <param name="key">The key used for the decryption</param>
         public static string Decode(string content, string key)
         {
-            byte[] toEncryptArray = Encoding.UTF8.GetBytes(key);
+            byte[] keyArray = Encoding.UTF8.GetBytes(key);
 
 
             using var rDel = new RijndaelManaged();
-            rDel.Key = toEncryptArray;
+            rDel.Key = keyArray;
             rDel.Mode = CipherMode.ECB;
             rDel.Padding = PaddingMode.PKCS7;
 
