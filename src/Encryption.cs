@@ -23,8 +23,8 @@ namespace Encry
 
 
             using var cTransform = rDel.CreateEncryptor();
-            var toEncryptArr = Encoding.UTF8.GetBytes(content);
-            var resultArray = cTransform.TransformFinalBlock(toEncryptArr, 0, toEncryptArr.Length);
+            var contentArray = Encoding.UTF8.GetBytes(content);
+            var resultArray = cTransform.TransformFinalBlock(contentArray, 0, contentArray.Length);
 
             //Convert the encoded character-string to readable string format
             return System.Convert.ToBase64String(resultArray, 0, resultArray.Length);
@@ -48,8 +48,8 @@ namespace Encry
 
 
             using var cTransform = rDel.CreateDecryptor();
-            var toEncryptArr = System.Convert.FromBase64String(content);
-            var resultArray = cTransform.TransformFinalBlock(toEncryptArr, 0, toEncryptArr.Length);
+            var contentArray = System.Convert.FromBase64String(content);
+            var resultArray = cTransform.TransformFinalBlock(contentArray, 0, contentArray.Length);
 
 
             return Encoding.UTF8.GetString(resultArray);
