@@ -16,13 +16,13 @@ namespace Encry
             byte[] keyArray = Encoding.UTF8.GetBytes(key);
 
 
-            using var rDel = new RijndaelManaged();
-            rDel.Key = keyArray;
-            rDel.Mode = CipherMode.ECB;
-            rDel.Padding = PaddingMode.PKCS7;
+            using var rijndael = new RijndaelManaged();
+            rijndael.Key = keyArray;
+            rijndael.Mode = CipherMode.ECB;
+            rijndael.Padding = PaddingMode.PKCS7;
 
 
-            using var cTransform = rDel.CreateEncryptor();
+            using var cTransform = rijndael.CreateEncryptor();
             var contentArray = Encoding.UTF8.GetBytes(content);
             var resultArray = cTransform.TransformFinalBlock(contentArray, 0, contentArray.Length);
 
@@ -41,13 +41,13 @@ namespace Encry
             byte[] keyArray = Encoding.UTF8.GetBytes(key);
 
 
-            using var rDel = new RijndaelManaged();
-            rDel.Key = keyArray;
-            rDel.Mode = CipherMode.ECB;
-            rDel.Padding = PaddingMode.PKCS7;
+            using var rijndael = new RijndaelManaged();
+            rijndael.Key = keyArray;
+            rijndael.Mode = CipherMode.ECB;
+            rijndael.Padding = PaddingMode.PKCS7;
 
 
-            using var cTransform = rDel.CreateDecryptor();
+            using var cTransform = rijndael.CreateDecryptor();
             var contentArray = System.Convert.FromBase64String(content);
             var resultArray = cTransform.TransformFinalBlock(contentArray, 0, contentArray.Length);
 
